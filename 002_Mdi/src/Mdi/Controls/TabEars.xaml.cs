@@ -48,6 +48,7 @@ namespace Mdi.Controls
 					}
 				}
 				multiMode = value;
+				Properties.Settings.Default.UI_ExpandedTabEarsMultimode = value;
 			}
 		}
 
@@ -57,6 +58,7 @@ namespace Mdi.Controls
 			multiMode = Properties.Settings.Default.UI_ExpandedTabEarsMultimode;
 			this.Unloaded += new RoutedEventHandler(TabEars_Unloaded);
 			InitializeComponent();
+			TabModeBox.IsChecked = multiMode;
 		}
 
 		private void TabEars_Unloaded(object sender, RoutedEventArgs e)

@@ -47,7 +47,7 @@ namespace Mdi.UiBase
 			else
 			{
 				// If there was no prior collapse, oldWidth is zero.
-				g.ColumnDefinitions[index].Width = new GridLength(oldWidth);
+				g.ColumnDefinitions[index].Width = new GridLength(oldWidth, GridUnitType.Star);
 			}
 		}
 
