@@ -49,10 +49,26 @@ namespace Example
 			multiControl.AddControl(new NoteClient("Bookmarks"), LocalizedResource.Bookmarks);
 		}
 
+		/// <summary>
+		/// Brings the open example window to front, or opens a new one
+		/// </summary>
+		private static void Open_Click(object sender, RoutedEventArgs e)
+		{
+			if (!MdiWindow.TryWindow("Example"))
+			{
+				new ExampleWindow().Show();
+			}
+		}
+
 		[STAThread]
 		public static void Main()
 		{
-			new Application().Run(new ExampleWindow());
+			Button open = new Button();
+			open.Content = LocalizedResource.Open;
+			open.Click += new RoutedEventHandler(Open_Click);
+			Window window = new Window();
+			window.Content = open;
+			new Application().Run(window);
 		}
 	}
 }
