@@ -24,6 +24,15 @@ namespace Zenmetor
 		{
 			this.Unloaded -= new RoutedEventHandler(TabEar_Unloaded);
 			Close.Click -= new RoutedEventHandler(Close_Click);
+			// Loaded again, e.g. back on its tab, the handlers come back.
+			this.Loaded += new RoutedEventHandler(TabEar_Loaded);
+		}
+
+		private void TabEar_Loaded(object sender, RoutedEventArgs e)
+		{
+			this.Loaded -= new RoutedEventHandler(TabEar_Loaded);
+			Close.Click += new RoutedEventHandler(Close_Click);
+			this.Unloaded += new RoutedEventHandler(TabEar_Unloaded);
 		}
 
 		/// <summary>

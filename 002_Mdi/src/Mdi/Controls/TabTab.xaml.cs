@@ -32,6 +32,15 @@ namespace Mdi.Controls
 		{
 			this.Unloaded -= new RoutedEventHandler(TabEar_Unloaded);
 			Close.Click -= new RoutedEventHandler(Close_Click);
+			// Loaded again, e.g. back on its tab, the handlers come back.
+			this.Loaded += new RoutedEventHandler(TabEar_Loaded);
+		}
+
+		private void TabEar_Loaded(object sender, RoutedEventArgs e)
+		{
+			this.Loaded -= new RoutedEventHandler(TabEar_Loaded);
+			Close.Click += new RoutedEventHandler(Close_Click);
+			this.Unloaded += new RoutedEventHandler(TabEar_Unloaded);
 		}
 
 		/// <summary>

@@ -55,6 +55,15 @@ namespace Mdi.UiBase
 		{
 			this.MouseDoubleClick -= new MouseButtonEventHandler(MultiControlExpander_MouseDoubleClick);
 			this.Unloaded -= new RoutedEventHandler(MultiControlExpander_Unloaded);
+			// Loaded again, e.g. back on its tab, the handlers come back.
+			this.Loaded += new RoutedEventHandler(MultiControlExpander_Loaded);
+		}
+
+		private void MultiControlExpander_Loaded(object sender, RoutedEventArgs e)
+		{
+			this.Loaded -= new RoutedEventHandler(MultiControlExpander_Loaded);
+			this.MouseDoubleClick += new MouseButtonEventHandler(MultiControlExpander_MouseDoubleClick);
+			this.Unloaded += new RoutedEventHandler(MultiControlExpander_Unloaded);
 		}
 	}
 }
