@@ -25,22 +25,22 @@ namespace Mdi.Controls
 			InitializeComponent();
 			Close.Click += new RoutedEventHandler(Close_Click);
 			// Unsubscribes on unload so the tab does not keep raising close events afterwards.
-			this.Unloaded += new RoutedEventHandler(TabEar_Unloaded);
+			this.Unloaded += new RoutedEventHandler(TabTab_Unloaded);
 		}
 
-		private void TabEar_Unloaded(object sender, RoutedEventArgs e)
+		private void TabTab_Unloaded(object sender, RoutedEventArgs e)
 		{
-			this.Unloaded -= new RoutedEventHandler(TabEar_Unloaded);
+			this.Unloaded -= new RoutedEventHandler(TabTab_Unloaded);
 			Close.Click -= new RoutedEventHandler(Close_Click);
 			// Loaded again, e.g. back on its tab, the handlers come back.
-			this.Loaded += new RoutedEventHandler(TabEar_Loaded);
+			this.Loaded += new RoutedEventHandler(TabTab_Loaded);
 		}
 
-		private void TabEar_Loaded(object sender, RoutedEventArgs e)
+		private void TabTab_Loaded(object sender, RoutedEventArgs e)
 		{
-			this.Loaded -= new RoutedEventHandler(TabEar_Loaded);
+			this.Loaded -= new RoutedEventHandler(TabTab_Loaded);
 			Close.Click += new RoutedEventHandler(Close_Click);
-			this.Unloaded += new RoutedEventHandler(TabEar_Unloaded);
+			this.Unloaded += new RoutedEventHandler(TabTab_Unloaded);
 		}
 
 		/// <summary>
