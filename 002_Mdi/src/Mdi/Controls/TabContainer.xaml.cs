@@ -86,10 +86,10 @@ namespace Mdi.Controls
 		{
 			// Walks three parents up (grid, panel, multi control), so this container must sit
 			// exactly two levels below a MultiControl or the tab is not closed.
-			UiBase.MultiControl multiWindow = ((FrameworkElement)((FrameworkElement)this.Parent).Parent).Parent as UiBase.MultiControl;
-			if (multiWindow != null)
+			UiBase.MultiControl multiControl = ((FrameworkElement)((FrameworkElement)this.Parent).Parent).Parent as UiBase.MultiControl;
+			if (multiControl != null)
 			{
-				multiWindow.RemoveControl(key);
+				multiControl.RemoveControl(key);
 			}
 		}
 

@@ -31,14 +31,14 @@ namespace Mdi.Controls
 				// later one.
 				if (multiMode && !value)
 				{
-					bool spentActivated = false;
+					bool firstCheckedFound = false;
 					foreach (TabTab ear in Ears.Children)
 					{
-						if (!spentActivated)
+						if (!firstCheckedFound)
 						{
 							if (ear.ShowHide.IsChecked.Value)
 							{
-								spentActivated = true;
+								firstCheckedFound = true;
 							}
 						}
 						else

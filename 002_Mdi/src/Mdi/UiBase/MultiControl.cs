@@ -192,12 +192,12 @@ namespace Mdi.UiBase
 			{
 				currentWindow.SizeChanged += new SizeChangedEventHandler(window_SizeChanged);
 			}
-			System.Windows.Forms.Screen s = GetPrimaryScreen();
+			System.Windows.Forms.Screen primaryScreen = GetPrimaryScreen();
 			tabs.Add(tab);
 			// Moving left is allowed only if twice the given width still fits inside the primary
 			// screen's working area; with width 80 and the area starting at 0, Left must exceed
 			// 160.
-			bool canMoveLeft = currentWindow.Left - width - width > s.WorkingArea.Left;
+			bool canMoveLeft = currentWindow.Left - width - width > primaryScreen.WorkingArea.Left;
 			if (realColWidth != 0)
 			{
 				if (canMoveLeft)
@@ -219,18 +219,18 @@ namespace Mdi.UiBase
 
 		private static System.Windows.Forms.Screen GetPrimaryScreen()
 		{
-			System.Windows.Forms.Screen[] sc = System.Windows.Forms.Screen.AllScreens;
+			System.Windows.Forms.Screen[] screens = System.Windows.Forms.Screen.AllScreens;
 			// Falls back to the first screen if none reports itself as primary.
-			System.Windows.Forms.Screen s = sc[0];
-			foreach (System.Windows.Forms.Screen screen in sc)
+			System.Windows.Forms.Screen primary = screens[0];
+			foreach (System.Windows.Forms.Screen screen in screens)
 			{
 				if (screen.Primary)
 				{
-					s = screen;
+					primary = screen;
 					break;
 				}
 			}
-			return s;
+			return primary;
 		}
 
 		/// <summary>
@@ -361,8 +361,7 @@ namespace Mdi.UiBase
 			{
 				// Needs the tab that was hidden or removed, as its column index picks the
 				// definition to drop; a null here would throw.
-				int rem = Grid.GetColumn(tabToBeRemoved);
-				panel.ColumnDefinitions.RemoveAt(rem);
+				panel.ColumnDefinitions.RemoveAt(Grid.GetColumn(tabToBeRemoved));
 			}
 			else if (panel.ColumnDefinitions.Count < visibleCount)
 			{
@@ -388,9 +387,9 @@ namespace Mdi.UiBase
 				// three visible tabs, columns 0 and 1 get one.
 				if (col > 0 && col < visibleCount)
 				{
-					MultiControlExpander multi = new MultiControlExpander();
-					panel.Children.Add(multi);
-					Grid.SetColumn(multi, col - 1);
+					MultiControlExpander expander = new MultiControlExpander();
+					panel.Children.Add(expander);
+					Grid.SetColumn(expander, col - 1);
 				}
 			}
 			// Close checkboxes are usable only while more than one column is visible, so the last

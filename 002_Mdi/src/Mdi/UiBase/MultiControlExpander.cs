@@ -34,20 +34,20 @@ namespace Mdi.UiBase
 		private void MultiControlExpander_MouseDoubleClick(object sender, MouseButtonEventArgs e)
 		{
 			// Assumes the splitter sits directly in the MultiControl grid.
-			Grid g = (Grid)Parent;
+			Grid grid = (Grid)Parent;
 			int index = Grid.GetColumn(this);
-			GridLength h = g.ColumnDefinitions[index].Width;
+			GridLength width = grid.ColumnDefinitions[index].Width;
 			// Double-click toggles the column: wider than 20 collapses it to 20 and remembers the
 			// width; otherwise the remembered width comes back.
-			if (h.Value > MinExpanded)
+			if (width.Value > MinExpanded)
 			{
-				oldWidth = g.ColumnDefinitions[index].Width.Value;
-				g.ColumnDefinitions[index].Width = new GridLength(MinExpanded);
+				oldWidth = width.Value;
+				grid.ColumnDefinitions[index].Width = new GridLength(MinExpanded);
 			}
 			else
 			{
 				// If there was no prior collapse, oldWidth is zero.
-				g.ColumnDefinitions[index].Width = new GridLength(oldWidth, GridUnitType.Star);
+				grid.ColumnDefinitions[index].Width = new GridLength(oldWidth, GridUnitType.Star);
 			}
 		}
 
